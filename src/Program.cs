@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using PaginationDemo.Library;
-using Ploeh.AutoFixture;
+using AutoFixture;
 
 namespace PaginationDemo
 {
